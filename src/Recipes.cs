@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Text.Json;
 
 namespace SatisfactoryPlanner.Domain
@@ -927,5 +930,20 @@ namespace SatisfactoryPlanner.Domain
         public static Recipe NitrogenGasResourceWellJungleSpires;
         public static Recipe NitrogenGasResourceWellRockyDesert;
         public static Recipe NitrogenGasResourceWellDuneDesert;
+
+        /// <summary>
+        /// Fills the fields from Recipes.json, embedded in this assembly: each key names a field
+        /// and its value is that field's recipe. A key that names no field throws.
+        /// </summary>
+        static Recipes()
+        {
+            using var stream = typeof(Recipes).Assembly.GetManifestResourceStream("Recipes.json");
+            foreach (var (name, recipe) in JsonSerializer.Deserialize<Dictionary<string, Recipe>>(stream))
+            {
+                var field = typeof(Recipes).GetField(name, BindingFlags.Public | BindingFlags.Static)
+                    ?? throw new InvalidOperationException($"Recipes.json names {name}, which is no field of Recipes.");
+                field.SetValue(null, recipe);
+            }
+        }
     }
 }

@@ -1,0 +1,60 @@
+using System.Linq;
+using SatisfactoryPlanner.Domain;
+using Xunit;
+
+namespace SatisfactoryPlanner.Domain.Tests
+{
+    public class PlanTests
+    {
+        private static Throughput T(string itemId, double perMinute) => new Throughput { ItemId = itemId, PerMinute = perMinute };
+
+        private static FactoryGroup Group(params Section[] sections) =>
+            new FactoryGroup { Factories = { new Factory { Sections = sections.ToList() } } };
+
+        // One smelter's 30 ingots a minute feed one constructor's plates, in another group.
+        private static Plan IronPlan() => new Plan
+        {
+            Name = "Iron",
+            FactoryGroups =
+            {
+                Group(new Section { RecipeId = "PLUS_IRON_INGOT", Quantity = 1, Power = 100 }),
+                Group(new Section { RecipeId = "PLUS_IRON_PLATE", Quantity = 1, Power = 100 }),
+            }
+        };
+
+        [Fact]
+        public void TotalsSumOverGroupsFactoriesAndSectionsAndTheIntermediateCancelsOut()
+        {
+            var plan = IronPlan();
+
+            Assert.Equal(8, plan.PowerUsed);
+            Assert.Equal(0, plan.PowerProduced);
+            Assert.Equal(new[] { T("IRON_ORE", 30) }, plan.Inputs);
+            Assert.Equal(new[] { T("IRON_PLATE", 20) }, plan.Outputs);
+            Assert.Equal(new[] { T("IRON_ORE", 30), T("IRON_INGOT", 30) }, plan.RawInputs);
+            Assert.Equal(new[] { T("IRON_INGOT", 30), T("IRON_PLATE", 20) }, plan.RawOutputs);
+        }
+
+        private static string[] Ids(Plan plan) =>
+            plan.FactoryGroups.Select(x => x.Id).Concat(plan.FactoryGroups.SelectMany(x => x.Factories).Select(x => x.Id)).ToArray();
+
+        [Fact]
+        public void CloneHasNewIdsTheSameTotalsAndIsIndependent()
+        {
+            var plan = IronPlan();
+
+            var clone = plan.Clone();
+
+            Assert.NotEqual(plan.Id, clone.Id);
+            Assert.Equal(plan.Name, clone.Name);
+            Assert.Empty(Ids(plan).Intersect(Ids(clone)));
+            Assert.Equal(plan.PowerUsed, clone.PowerUsed);
+            Assert.Equal(plan.Inputs, clone.Inputs);
+            Assert.Equal(plan.Outputs, clone.Outputs);
+
+            clone.FactoryGroups[0].Factories[0].Sections[0].Quantity = 2;
+            Assert.Equal(new[] { T("IRON_PLATE", 20) }, plan.Outputs);
+            Assert.Equal(new[] { T("IRON_INGOT", 30), T("IRON_PLATE", 20) }, clone.Outputs);
+        }
+    }
+}
