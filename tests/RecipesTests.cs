@@ -43,5 +43,12 @@ namespace SatisfactoryPlanner.Domain.Tests
                 Assert.All(recipe.Inputs.Concat(recipe.Outputs), x => Assert.Contains(x.ItemId, itemIds));
             }
         }
+
+        [Fact]
+        public void NoListHoldsANullAndAllIsTheSFPlusList()
+        {
+            Assert.Equal(Recipes.SFPlus, Recipes.All);
+            Assert.DoesNotContain(null, Recipes.SFPlus);
+        }
     }
 }

@@ -32,5 +32,17 @@ namespace SatisfactoryPlanner.Domain.Tests
             Assert.Equal(300, turbines.GetPowerProduced(), 6);
             Assert.Equal(0, turbines.GetPowerUsed());
         }
+
+        [Fact]
+        public void AnUnknownRecipeGivesNoPowerAndNoFlows()
+        {
+            var section = new Section { RecipeId = "NO_SUCH_RECIPE", Quantity = 2, Power = 100 };
+
+            Assert.Null(section.Recipe);
+            Assert.Equal(0, section.GetPowerUsed());
+            Assert.Equal(0, section.GetPowerProduced());
+            Assert.Empty(section.Inputs);
+            Assert.Empty(section.Outputs);
+        }
     }
 }
