@@ -49,6 +49,8 @@ namespace SatisfactoryPlanner.Domain.Tests
         {
             Assert.Equal(Recipes.SFPlus, Recipes.All);
             Assert.DoesNotContain(null, Recipes.SFPlus);
+            Assert.DoesNotContain(null, Recipes.Vanilla);
+            Assert.NotNull(Recipes.NobeliskOld);
         }
     }
 }
