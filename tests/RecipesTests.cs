@@ -50,6 +50,8 @@ namespace SatisfactoryPlanner.Domain.Tests
             Assert.Equal(Recipes.SFPlus, Recipes.All);
             Assert.DoesNotContain(null, Recipes.SFPlus);
             Assert.DoesNotContain(null, Recipes.Vanilla);
+            Assert.DoesNotContain(null, Recipes.RefinedPower);
+            Assert.DoesNotContain(null, Recipes.Ficsmas);
             Assert.NotNull(Recipes.NobeliskOld);
         }
     }
