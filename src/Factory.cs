@@ -21,9 +21,9 @@ namespace SatisfactoryPlanner.Domain
         public double PowerProduced => Sections.Sum(x => x.GetPowerProduced());
 
         [JsonIgnore]
-        public ICollection<Throughput> Inputs => Sections.SelectMany(x => x.Inputs).GetDifference(Sections.SelectMany(x => x.Outputs)).ToArray();
+        public ICollection<Throughput> Inputs => Sections.SelectMany(x => x.Inputs).GetDifference(Sections.SelectMany(x => x.Outputs), allowLessThanZero: false).ToArray();
 
         [JsonIgnore]
-        public ICollection<Throughput> Outputs => Sections.SelectMany(x => x.Outputs).GetDifference(Sections.SelectMany(x => x.Inputs)).ToArray();
+        public ICollection<Throughput> Outputs => Sections.SelectMany(x => x.Outputs).GetDifference(Sections.SelectMany(x => x.Inputs), allowLessThanZero: false).ToArray();
     }
 }

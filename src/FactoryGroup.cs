@@ -21,9 +21,9 @@ namespace SatisfactoryPlanner.Domain
         public double PowerProduced => Factories.Sum(x => x.PowerProduced);
 
         [JsonIgnore]
-        public ICollection<Throughput> Inputs => Factories.SelectMany(x => x.Inputs).GetDifference(Factories.SelectMany(x => x.Outputs)).ToArray();
+        public ICollection<Throughput> Inputs => Factories.SelectMany(x => x.Inputs).GetDifference(Factories.SelectMany(x => x.Outputs), allowLessThanZero: false).ToArray();
 
         [JsonIgnore]
-        public ICollection<Throughput> Outputs => Factories.SelectMany(x => x.Outputs).GetDifference(Factories.SelectMany(x => x.Inputs)).ToArray();
+        public ICollection<Throughput> Outputs => Factories.SelectMany(x => x.Outputs).GetDifference(Factories.SelectMany(x => x.Inputs), allowLessThanZero: false).ToArray();
     }
 }

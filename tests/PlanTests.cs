@@ -35,6 +35,29 @@ namespace SatisfactoryPlanner.Domain.Tests
             Assert.Equal(new[] { T("IRON_INGOT", 30), T("IRON_PLATE", 20) }, plan.RawOutputs);
         }
 
+        private static Section S(string recipeId, int quantity) => new Section { RecipeId = recipeId, Quantity = quantity, Power = 100 };
+
+        [Fact]
+        public void SurplusIntermediatesAreOutputsOnlyAndNeverNegativeInputs()
+        {
+            var factory = new Factory { Sections = { S("PLUS_COPPER_INGOT", 1), S("PLUS_WIRE", 1) } };
+
+            Assert.Equal(new[] { T("COPPER_ORE", 30) }, factory.Inputs);
+            Assert.Equal(new[] { T("COPPER_INGOT", 15), T("WIRE", 30) }, factory.Outputs);
+
+            var plan = new Plan
+            {
+                FactoryGroups =
+                {
+                    new FactoryGroup { Factories = { new Factory { Sections = { S("PLUS_COPPER_INGOT", 2) } }, new Factory { Sections = { S("PLUS_WIRE", 3) } } } },
+                    Group(S("PLUS_CABLE", 1), S("PLUS_HOT_STEAM_TURBINE_MK1", 1)),
+                }
+            };
+
+            Assert.Equal(new[] { T("COPPER_INGOT", 15), T("WIRE", 30), T("CABLE", 30), T("WATER", 60) }, plan.Outputs);
+            Assert.Equal(new[] { T("COPPER_ORE", 60), T("WIRE", 60), T("PLUS_HOT_STEAM", 120) }, plan.RawInputs);
+        }
+
         private static string[] Ids(Plan plan) =>
             plan.FactoryGroups.Select(x => x.Id).Concat(plan.FactoryGroups.SelectMany(x => x.Factories).Select(x => x.Id)).ToArray();
 
