@@ -8,6 +8,8 @@ namespace SatisfactoryPlanner.Domain.Tests
     {
         private static Throughput T(string itemId, double perMinute) => new Throughput { ItemId = itemId, PerMinute = perMinute };
 
+        private static Section S(string recipeId, int quantity) => new Section { RecipeId = recipeId, Quantity = quantity, Power = 100 };
+
         private static FactoryGroup Group(params Section[] sections) =>
             new FactoryGroup { Factories = { new Factory { Sections = sections.ToList() } } };
 
@@ -17,8 +19,8 @@ namespace SatisfactoryPlanner.Domain.Tests
             Name = "Iron",
             FactoryGroups =
             {
-                Group(new Section { RecipeId = "PLUS_IRON_INGOT", Quantity = 1, Power = 100 }),
-                Group(new Section { RecipeId = "PLUS_IRON_PLATE", Quantity = 1, Power = 100 }),
+                Group(S("PLUS_IRON_INGOT", 1)),
+                Group(S("PLUS_IRON_PLATE", 1)),
             }
         };
 
@@ -34,8 +36,6 @@ namespace SatisfactoryPlanner.Domain.Tests
             Assert.Equal(new[] { T("IRON_ORE", 30), T("IRON_INGOT", 30) }, plan.RawInputs);
             Assert.Equal(new[] { T("IRON_INGOT", 30), T("IRON_PLATE", 20) }, plan.RawOutputs);
         }
-
-        private static Section S(string recipeId, int quantity) => new Section { RecipeId = recipeId, Quantity = quantity, Power = 100 };
 
         [Fact]
         public void SurplusIntermediatesAreOutputsOnlyAndNeverNegativeInputs()
