@@ -8,9 +8,8 @@ namespace SatisfactoryPlanner.Domain
     public partial class Recipes
     {
         /// <summary>
-        /// These fields are plain static fields with no initializer, so each one stays null until
-        /// another part of this partial class assigns it. Code that reads a slot before the
-        /// catalogue is filled gets null rather than an exception at the point of declaration.
+        /// These fields are plain static fields with no initializer; the static constructor at the
+        /// end of this file assigns each one from Recipes.json before any of them is first read.
         /// </summary>
         public static Recipe FicsmasGiftTree;
         public static Recipe FicsmasCandyCane;
